@@ -16,8 +16,7 @@ namespace WpfApplication3
             if (param != null)//if progress precision parameter
                 rate = decimal.Round(rate, int.Parse(param as string));
 
-            string output = rate.ToString() + "%";
-            return output;
+            return rate.ToString() + "%";
         }
 
         public object ConvertBack(object value, Type typeTarget, object param, System.Globalization.CultureInfo culture)
