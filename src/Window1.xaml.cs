@@ -11,7 +11,7 @@ namespace WpfApplication3
         public object Convert(object value, Type typeTarget, object param, System.Globalization.CultureInfo culture)
         {
             decimal rate = new decimal((double)value);
-            rate = rate / new decimal(150) * new decimal(100);
+            rate = rate / 150m * 100m;
 
             if (param != null)//if progress precision parameter
                 rate = decimal.Round(rate, int.Parse(param as string));
